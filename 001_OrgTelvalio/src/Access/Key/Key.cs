@@ -5,33 +5,6 @@ using Java.Interop;
 
 namespace Org.Telvalio.Access.Key {
 	public abstract partial class Key : global::Java.Lang.Object {
-		/// <summary>
-		/// Abstract so managed subclasses supply the value. Each accessor is tied to the Java
-		/// getter or setter named in its Register attribute, and that name and JNI signature must
-		/// match the Java class exactly.
-		/// </summary>
-		public abstract int Color {
-			[global::Android.Runtime.RegisterAttribute ("getColor", "()I", "GetGetColorHandler")] get;
-			[global::Android.Runtime.RegisterAttribute ("setColor", "(I)V", "GetSetColor_IHandler")] set;
-		}
-
-		public abstract bool Default {
-			[global::Android.Runtime.RegisterAttribute ("isDefault", "()Z", "GetIsDefaultHandler")] get;
-			[global::Android.Runtime.RegisterAttribute ("setDefault", "(Z)V", "GetSetDefault_ZHandler")] set;
-		}
-
-		public abstract string DefaultKeyName {
-			[global::Android.Runtime.RegisterAttribute ("getDefaultKeyName", "()Ljava/lang/String;", "GetGetDefaultKeyNameHandler")] get;
-		}
-
-		public abstract string Id {
-			[global::Android.Runtime.RegisterAttribute ("getId", "()Ljava/lang/String;", "GetGetIdHandler")] get;
-		}
-
-		public abstract string Name {
-			[global::Android.Runtime.RegisterAttribute ("getName", "()Ljava/lang/String;", "GetGetNameHandler")] get;
-			[global::Android.Runtime.RegisterAttribute ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")] set;
-		}
 	}
 	
 	/// <summary>

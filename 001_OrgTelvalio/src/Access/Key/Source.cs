@@ -419,7 +419,7 @@ namespace Org.Telvalio.Access.Key {
 	/// the managed override through the n_ callbacks below.
 	/// </summary>
 	[global::Android.Runtime.Register ("org/telvalio/access/key/Key", DoNotGenerateAcw=true)]
-	public abstract class Key : global::Java.Lang.Object {
+	public abstract partial class Key : global::Java.Lang.Object {
 		static global::System.Delegate? cb_getColor;
 #pragma warning disable 0169
 		/// <summary>

@@ -1,10 +1,6 @@
 using System;
 using System.Text;
-using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.OS;
-using Android.Widget;
 using Java.Interop;
 using Org.Telvalio.Time_key.Web_service;
 using Kotlin.Coroutines;
