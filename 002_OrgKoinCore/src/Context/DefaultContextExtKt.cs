@@ -9,6 +9,7 @@ using Org.Koin.Core.Module;
 
 namespace Org.Koin.Core.Context
 {
+	using Module = global::Org.Koin.Core.Module.Module;
 	/// <summary>
 	/// Static Kotlin top-level functions surface as static methods here; the type is sealed and has
 	/// no public constructor.

@@ -9,17 +9,17 @@ namespace Org.Koin.Core.Instance {
 		/// Each getter calls the Java method non-virtually, and TransferLocalRef lets the returned
 		/// wrapper own the local reference.
 		/// </summary>
-		public Koin Koin {
+		public unsafe Koin Koin {
 			[global::Android.Runtime.Register("getKoin", "()Lorg/koin/core/Koin;", "")]
 			get { return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Koin> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getKoin.()Lorg/koin/core/Koin;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 
-		public global::Org.Koin.Core.Parameter.DefinitionParameters Parameters {
+		public unsafe global::Org.Koin.Core.Parameter.DefinitionParameters Parameters {
 			[global::Android.Runtime.Register("getParameters", "()Lorg/koin/core/parameter/DefinitionParameters;", "")]
 			get { return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Parameter.DefinitionParameters> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getParameters.()Lorg/koin/core/parameter/DefinitionParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 
-		public global::Org.Koin.Core.Scope.Scope Scope {
+		public unsafe global::Org.Koin.Core.Scope.Scope Scope {
 			[global::Android.Runtime.Register("getScope", "()Lorg/koin/core/scope/Scope;", "")]
 			get { return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Scope.Scope> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScope.()Lorg/koin/core/scope/Scope;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}

@@ -228,7 +228,7 @@ namespace Org.Koin.Core.Instance {
 
 		// The bean definition is always read from the Java field accessor, non-virtually.
 		// Overriding it in managed code has no effect on Java.
-		public global::Org.Koin.Core.Definition.BeanDefinition BeanDefinition {
+		public unsafe global::Org.Koin.Core.Definition.BeanDefinition BeanDefinition {
 			[global::Android.Runtime.Register("getBeanDefinition", "()Lorg/koin/core/definition/BeanDefinition;", "")]
 			get { return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.BeanDefinition> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBeanDefinition.()Lorg/koin/core/definition/BeanDefinition;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}

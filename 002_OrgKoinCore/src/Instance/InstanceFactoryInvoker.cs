@@ -37,7 +37,7 @@ namespace Org.Koin.Core.Instance {
 		/// Each member is forwarded to the Java object by virtual dispatch, so the Java subclass's
 		/// own implementation runs.
 		/// </summary>
-		public override bool IsCreated {
+		public override unsafe bool IsCreated {
 			[Register ("isCreated", "()Z", "GetIsCreatedHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isCreated.()Z", this, null); }
 		}

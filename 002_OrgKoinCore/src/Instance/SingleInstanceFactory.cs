@@ -71,7 +71,7 @@ namespace Org.Koin.Core.Instance {
 
 		// The empty handler name in Register means Java never calls back into managed code for
 		// isCreated. The value always comes from the Java object.
-		public override bool IsCreated {
+		public override unsafe bool IsCreated {
 			[Register ("isCreated", "()Z", "")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isCreated.()Z", this, null); }
 		}

@@ -36,13 +36,13 @@ using Java.Interop;
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='org.koin.core.logger']/class[@name='EmptyLogger']/constructor[@name='EmptyLogger' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public EmptyLogger ()
+			public unsafe EmptyLogger ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A handle is already set when the Java side created this object and the runtime
 				// is building its managed peer. In that case no second Java instance may be
 				// created, so the constructor stops here.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				// The order matters. StartCreateInstance allocates the Java object, SetHandle
@@ -227,12 +227,12 @@ using Java.Interop;
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='org.koin.core.logger']/class[@name='Logger']/constructor[@name='Logger' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Logger ()
+			public unsafe Logger ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// This has the same guard as EmptyLogger: a peer being activated from Java already
 				// has a handle and must not construct a second Java object.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
@@ -246,7 +246,7 @@ using Java.Interop;
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creation when a Java-side instance already backs this peer.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				try {
@@ -511,12 +511,12 @@ using Java.Interop;
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='org.koin.core.logger']/class[@name='PrintLogger']/constructor[@name='PrintLogger' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public PrintLogger ()
+			public unsafe PrintLogger ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A peer activated from Java keeps its existing handle and skips creating a new
 				// Java object.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				// StartCreateInstance, then SetHandle, then FinishCreateInstance. This order must
@@ -532,7 +532,7 @@ using Java.Interop;
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same guard as the parameterless constructor.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				try {

@@ -116,6 +116,24 @@ namespace Android.Runtime {
 			throw new MissingMethodException (n.Declaring.FullName, parts [0]);
 		}
 
+		static System.Reflection.Emit.ModuleBuilder? delegates;
+
+		/// <summary>The same delegate as one of a non-generic type (a connector may return a Func or Action, which has no native entry point).</summary>
+		static Delegate NonGeneric (Delegate d)
+		{
+			var type = d.GetType ();
+			if (!type.IsGenericType)
+				return d;
+			var invoke = type.GetMethod ("Invoke")!;
+			delegates ??= System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("standin.delegates"), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule ("delegates");
+			var tb = delegates.DefineType ("D" + Guid.NewGuid ().ToString ("N"), TypeAttributes.Public | TypeAttributes.Sealed, typeof (MulticastDelegate));
+			tb.DefineConstructor (MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.RTSpecialName | MethodAttributes.SpecialName, CallingConventions.Standard, new [] { typeof (object), typeof (IntPtr) })
+				.SetImplementationFlags (MethodImplAttributes.Runtime | MethodImplAttributes.Managed);
+			tb.DefineMethod ("Invoke", MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Virtual, invoke.ReturnType, invoke.GetParameters ().Select (p => p.ParameterType).ToArray ())
+				.SetImplementationFlags (MethodImplAttributes.Runtime | MethodImplAttributes.Managed);
+			return Delegate.CreateDelegate (tb.CreateType ()!, d, invoke);
+		}
+
 		static IntPtr Make (Type type)
 		{
 			var boundBase = type.BaseType;
@@ -159,7 +177,7 @@ namespace Android.Runtime {
 				var methods = new Jni.NativeMethod [natives.Count];
 				var strings = new List<IntPtr> ();
 				for (int i = 0; i < natives.Count; i++) {
-					var d = Connect (natives [i]);
+					var d = NonGeneric (Connect (natives [i]));
 					lock (keepAlive)
 						keepAlive.Add (d);
 					methods [i].name = Marshal.StringToCoTaskMemUTF8 (natives [i].Name);

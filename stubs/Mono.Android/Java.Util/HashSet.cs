@@ -1,5 +1,5 @@
 // Stand-in for the .NET for Android runtime: Java.Util.HashSet, the peer of a java.util.HashSet,
-// with what a caller needs to read one: its size, membership, and its elements.
+// with what a caller needs to read one: its size, membership, and its elements, and to add one.
 using System;
 using System.Collections;
 using Android.Runtime;
@@ -24,6 +24,14 @@ namespace Java.Util {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (o == null ? IntPtr.Zero : o.Handle);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("contains.(Ljava/lang/Object;)Z", this, __args);
+		}
+
+		[Register ("add", "(Ljava/lang/Object;)Z", "")]
+		public unsafe bool Add (Java.Lang.Object? e)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : e.Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("add.(Ljava/lang/Object;)Z", this, __args);
 		}
 
 		[Register ("toArray", "()[Ljava/lang/Object;", "")]
