@@ -30,9 +30,9 @@ namespace Bindings.Tests {
 				var returned = call (continuation);
 				if (!ReferenceEquals (returned, IntrinsicsKt.COROUTINE_SUSPENDED))
 					return returned;
-				if (!continuation.done.Task.Wait (TimeSpan.FromSeconds (30)))
+				if (!((IAsyncResult) continuation.done.Task).AsyncWaitHandle.WaitOne (TimeSpan.FromSeconds (30)))
 					throw new TimeoutException ();
-				return continuation.done.Task.Result;
+				return continuation.done.Task.GetAwaiter ().GetResult ();
 			}
 		}
 
@@ -51,8 +51,8 @@ namespace Bindings.Tests {
 			var list = Assert.IsType<KeyList> (Continuation.Await (c => service.SynchronizeKeys ("phone-1", c)));
 			Assert.Equal (new [] { "Q2" }, list.Keys);
 
-			var e = Assert.ThrowsAny<AggregateException> (() => Continuation.Await (c => service.ConfirmActivation (Body ("unknown"), c)));
-			Assert.Contains ("HTTP 404", Assert.IsAssignableFrom<Java.Lang.Throwable> (e.InnerException).Message);
+			var e = Assert.Throws<Java.Lang.Exception> (() => Continuation.Await (c => service.ConfirmActivation (Body ("unknown"), c)));
+			Assert.Contains ("HTTP 404", e.Message);
 		}
 
 		[Fact]
@@ -66,10 +66,10 @@ namespace Bindings.Tests {
 			Assert.Empty (((KeyList) Continuation.Await (c => service.SynchronizeKeys ("phone-1", c))!).Keys);
 			Assert.Equal (new [] { "other" }, ((KeyList) Continuation.Await (c => service.SynchronizeKeys ("phone-2", c))!).Keys);
 
-			Assert.Throws<AggregateException> (() => Continuation.Await (c => service.DeactivateKey (Body ("other"), c)));
-			Assert.Throws<AggregateException> (() => Continuation.Await (c => service.ActivateKey (Body (""), c)));
+			Assert.Contains ("HTTP 404", Assert.Throws<Java.Lang.Exception> (() => Continuation.Await (c => service.DeactivateKey (Body ("other"), c))).Message);
+			Assert.Contains ("HTTP 400", Assert.Throws<Java.Lang.Exception> (() => Continuation.Await (c => service.ActivateKey (Body (""), c))).Message);
 			server.Stop ();
-			Assert.Throws<AggregateException> (() => Continuation.Await (c => service.SynchronizeKeys ("phone-2", c)));
+			Assert.Throws<Java.Lang.Exception> (() => Continuation.Await (c => service.SynchronizeKeys ("phone-2", c)));
 		}
 	}
 }
