@@ -34,14 +34,8 @@ namespace Android.Runtime {
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JValue {
-		[FieldOffset (0)] long j;
 		[FieldOffset (0)] IntPtr l;
-		[FieldOffset (0)] int i;
-		[FieldOffset (0)] byte z;
 
-		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
-		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}

@@ -6,8 +6,6 @@ using Java.Interop;
 namespace Android.Runtime {
 
 	public static unsafe class JNIEnv {
-		public static IntPtr Handle => Jni.Env;
-
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : Jni.NewString (text);
 
 		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
@@ -26,7 +24,6 @@ namespace Android.Runtime {
 		public static void DeleteGlobalRef (IntPtr jobject) => Jni.DeleteGlobalRef (jobject);
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jni.GetObjectClass (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Jni.IsInstanceOf (obj, clazz);
-		public static IntPtr FindClass (string classname) => Jni.FindClass (classname.Replace ('.', '/'));
 
 		/// <summary>A new local reference to the value's Java object, for returning to Java.</summary>
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : Jni.NewLocalRef (value.Handle);
@@ -47,9 +44,6 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Jni.Call (Jni.Kind.Object, jobject, IntPtr.Zero, jmethod, (JniArgumentValue*) parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Jni.Call (Jni.Kind.Void, jobject, IntPtr.Zero, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jni.Call (Jni.Kind.Void, jobject, IntPtr.Zero, jmethod, (JniArgumentValue*) parms);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Jni.Call (Jni.Kind.Boolean, jobject, IntPtr.Zero, jmethod, null) != 0;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jni.Call (Jni.Kind.Boolean, jobject, IntPtr.Zero, jmethod, (JniArgumentValue*) parms) != 0;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Jni.Call (Jni.Kind.Int32, jobject, IntPtr.Zero, jmethod, null);
 
 		/// <summary>A managed array of the Java array's elements, each as the element type.</summary>
 		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)

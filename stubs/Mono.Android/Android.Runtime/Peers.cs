@@ -170,37 +170,23 @@ namespace Android.Runtime {
 			}
 		}
 
-		/// <summary>A managed value for a Java reference: a string, a boxed primitive, or a peer of the wanted type.</summary>
+		/// <summary>A managed value for a Java reference: a string, or a peer of the wanted type.</summary>
 		public static object? FromJava (IntPtr handle, JniHandleOwnership transfer, Type target)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
 			if (target == typeof (string))
 				return JNIEnv.GetString (handle, transfer);
-			if (target == typeof (int) || target == typeof (long) || target == typeof (bool)) {
-				try {
-					if (target == typeof (int))
-						return (int) Jni.CallByName (Jni.Kind.Int32, handle, "intValue", "()I");
-					if (target == typeof (long))
-						return Jni.CallByName (Jni.Kind.Int64, handle, "longValue", "()J");
-					return Jni.CallByName (Jni.Kind.Boolean, handle, "booleanValue", "()Z") != 0;
-				} finally {
-					Release (handle, transfer);
-				}
-			}
 			return GetObject (handle, transfer, target == typeof (object) ? typeof (Java.Lang.Object) : target);
 		}
 
-		/// <summary>A new local reference for a managed value: a Java string, a boxed primitive, or the peer's object.</summary>
+		/// <summary>A new local reference for a managed value: a Java string, or the peer's object.</summary>
 		public static IntPtr ToJava (object? value)
 		{
 			switch (value) {
 			case null: return IntPtr.Zero;
 			case string s: return Jni.NewString (s);
 			case IJavaObject o: return Jni.NewLocalRef (o.Handle);
-			case int i: return (IntPtr) Jni.CallStatic (Jni.Kind.Object, "java/lang/Integer", "valueOf", "(I)Ljava/lang/Integer;", (IntPtr) i);
-			case long l: return (IntPtr) Jni.CallStatic (Jni.Kind.Object, "java/lang/Long", "valueOf", "(J)Ljava/lang/Long;", (IntPtr) l);
-			case bool b: return (IntPtr) Jni.CallStatic (Jni.Kind.Object, "java/lang/Boolean", "valueOf", "(Z)Ljava/lang/Boolean;", (IntPtr) (b ? 1 : 0));
 			default: throw new ArgumentException ($"A value of type {value.GetType ()} has no Java form.");
 			}
 		}

@@ -15,23 +15,16 @@ namespace Java.Interop {
 	public struct JniObjectReference {
 		public IntPtr Handle { get; }
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JniArgumentValue {
-		[FieldOffset (0)] long j;
 		[FieldOffset (0)] IntPtr l;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] byte z;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 
 		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
 		public JniArgumentValue (int value) : this () { i = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 	}
@@ -63,7 +56,6 @@ namespace Java.Interop {
 	public class JniPeerMembers {
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -71,7 +63,6 @@ namespace Java.Interop {
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
@@ -147,7 +138,6 @@ namespace Java.Interop {
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Abstract (Jni.Kind.Void, encodedMember, self, parameters);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Abstract (Jni.Kind.Boolean, encodedMember, self, parameters) != 0;
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Abstract (Jni.Kind.Int32, encodedMember, self, parameters);
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Abstract (Jni.Kind.Int64, encodedMember, self, parameters);
 
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Virtual (Jni.Kind.Object, encodedMember, self, parameters));
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (Jni.Kind.Void, encodedMember, self, parameters);
@@ -163,8 +153,6 @@ namespace Java.Interop {
 
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Invoke (Jni.Kind.Object, encodedMember, parameters));
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Kind.Void, encodedMember, parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Kind.Boolean, encodedMember, parameters) != 0;
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (Jni.Kind.Int32, encodedMember, parameters);
 	}
 
 	public sealed class JniStaticFields {
