@@ -41,6 +41,13 @@ namespace Bindings.Tests {
 				GlobalContext.Instance.UnloadKoinModules (module);
 				Assert.Null (koin.GetOrNull (ArrayList, null, null));
 				Assert.Null (koin.GetOrNull (ArrayList, QualifierKt.Named ("b"), null));
+				DefaultContextExtKt.LoadKoinModules (module);
+				Assert.Equal (Value ("a"), koin.Get (ArrayList, null, null));
+				DefaultContextExtKt.UnloadKoinModules (new [] { module });
+				Assert.Null (koin.GetOrNull (ArrayList, null, null));
+				DefaultContextExtKt.LoadKoinModules (new [] { module });
+				DefaultContextExtKt.UnloadKoinModules (module);
+				Assert.Null (koin.GetOrNull (ArrayList, QualifierKt.Named ("b"), null));
 			} finally {
 				GlobalContext.Instance.StopKoin ();
 			}
