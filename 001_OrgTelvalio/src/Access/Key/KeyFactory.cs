@@ -53,17 +53,17 @@ namespace Org.Telvalio.Access.Key {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.telvalio.access.key']/class[@name='KeyFactory']/method[@name='getKeyFromStorage' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getKeyFromStorage", "(Ljava/lang/String;Ljava/lang/String;)Lorg/telvalio/access/key/Key;", "")]
-		public unsafe global::Org.Telvalio.Access.Key.Key? GetKeyFromStorage (string? storageId, string? savedValued)
+		public unsafe global::Org.Telvalio.Access.Key.Key? GetKeyFromStorage (string? storageId, string? savedValue)
 		{
 			const string __id = "getKeyFromStorage.(Ljava/lang/String;Ljava/lang/String;)Lorg/telvalio/access/key/Key;";
 			// Each string becomes its own local reference, with null becoming a Java null. Both
 			// are deleted in the finally whether or not the call throws.
 			IntPtr native_storageId = JNIEnv.NewString (storageId);
-			IntPtr native_savedValued = JNIEnv.NewString (savedValued);
+			IntPtr native_savedValue = JNIEnv.NewString (savedValue);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_storageId);
-				__args [1] = new JniArgumentValue (native_savedValued);
+				__args [1] = new JniArgumentValue (native_savedValue);
 				// Calls KeyFactory's own Java implementation directly, bypassing any override.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// Returns null when the Java method returns null. Otherwise the Key is wrapped by
@@ -71,7 +71,7 @@ namespace Org.Telvalio.Access.Key {
 				return global::Java.Lang.Object.GetObject<global::Org.Telvalio.Access.Key.Key> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_storageId);
-				JNIEnv.DeleteLocalRef (native_savedValued);
+				JNIEnv.DeleteLocalRef (native_savedValue);
 			}
 		}
 
