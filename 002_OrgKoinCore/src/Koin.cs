@@ -49,7 +49,7 @@ namespace Org.Koin.Core {
 		{
 			// A non-zero handle here means the Java side already created this peer and is
 			// activating the managed wrapper, so a second Java instance must not be created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero) {
+			if (Handle != global::System.IntPtr.Zero) {
 				return;
 			}
 	
@@ -151,7 +151,7 @@ namespace Org.Koin.Core {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_scopeId);
 				__args [1] = new global::Java.Interop.JniArgumentValue ((qualifier == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((source == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((source == null) ? global::System.IntPtr.Zero : source.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Scope.Scope> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -245,7 +245,7 @@ namespace Org.Koin.Core {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_scopeId);
 				__args [1] = new global::Java.Interop.JniArgumentValue ((qualifier == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((source == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((source == null) ? global::System.IntPtr.Zero : source.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Scope.Scope> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -379,7 +379,7 @@ namespace Org.Koin.Core {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
 				// A null value is passed to Java as null.
-				__args [1] = new global::Java.Interop.JniArgumentValue ((value == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((value == null) ? global::System.IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
@@ -394,7 +394,7 @@ namespace Org.Koin.Core {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// Passing null hands Java a null logger; no managed check is made.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((logger == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) logger).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((logger == null) ? global::System.IntPtr.Zero : logger.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (logger);

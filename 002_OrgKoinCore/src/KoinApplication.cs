@@ -41,7 +41,7 @@ namespace Org.Koin.Core {
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe KoinApplication () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.StartCreateInstance ("()V", base.GetType (), null);

@@ -84,7 +84,7 @@ namespace Org.Koin.Core.Component {
 			get {
 				if (id_getKoin == IntPtr.Zero)
 					id_getKoin = JNIEnv.GetMethodID (class_ref, "getKoin", "()Lorg/koin/core/Koin;");
-				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Koin> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getKoin), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Koin> (JNIEnv.CallObjectMethod (Handle, id_getKoin), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

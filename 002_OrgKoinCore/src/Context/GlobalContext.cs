@@ -125,7 +125,7 @@ namespace Org.Koin.Core.Context {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null module is passed to Java as a null reference, not rejected here.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((module == null) ? IntPtr.Zero : ((global::Java.Lang.Object) module).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((module == null) ? IntPtr.Zero : module.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Without this, the wrapper could be collected during the call and its handle
@@ -162,7 +162,7 @@ namespace Org.Koin.Core.Context {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// Accepts an application built beforehand, as an alternative to configuring one
 				// through the callback overload.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((koinApplication == null) ? IntPtr.Zero : ((global::Java.Lang.Object) koinApplication).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((koinApplication == null) ? IntPtr.Zero : koinApplication.Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.KoinApplication> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -205,7 +205,7 @@ namespace Org.Koin.Core.Context {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// Null is forwarded to Java as a null reference.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((module == null) ? IntPtr.Zero : ((global::Java.Lang.Object) module).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((module == null) ? IntPtr.Zero : module.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (module);

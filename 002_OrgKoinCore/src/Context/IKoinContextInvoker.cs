@@ -207,7 +207,7 @@ namespace Org.Koin.Core.Context {
 			JValue* __args = stackalloc JValue [1];
 			// A null module is passed to Java as a null reference (IntPtr.Zero) rather than
 			// throwing here. Any check on null is left to the Java implementation.
-			__args [0] = new JValue (module == null ? IntPtr.Zero : ((global::Java.Lang.Object) module).Handle);
+			__args [0] = new JValue (module == null ? IntPtr.Zero : module.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_loadKoinModules_Lorg_koin_core_module_Module_, __args);
 		}
 
@@ -261,7 +261,7 @@ namespace Org.Koin.Core.Context {
 			if (id_startKoin_Lorg_koin_core_KoinApplication_ == IntPtr.Zero)
 				id_startKoin_Lorg_koin_core_KoinApplication_ = JNIEnv.GetMethodID (class_ref, "startKoin", "(Lorg/koin/core/KoinApplication;)Lorg/koin/core/KoinApplication;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (koinApplication == null ? IntPtr.Zero : ((global::Java.Lang.Object) koinApplication).Handle);
+			__args [0] = new JValue (koinApplication == null ? IntPtr.Zero : koinApplication.Handle);
 			return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.KoinApplication> (JNIEnv.CallObjectMethod  (Handle, id_startKoin_Lorg_koin_core_KoinApplication_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -345,7 +345,7 @@ namespace Org.Koin.Core.Context {
 			if (id_unloadKoinModules_Lorg_koin_core_module_Module_ == IntPtr.Zero)
 				id_unloadKoinModules_Lorg_koin_core_module_Module_ = JNIEnv.GetMethodID (class_ref, "unloadKoinModules", "(Lorg/koin/core/module/Module;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (module == null ? IntPtr.Zero : ((global::Java.Lang.Object) module).Handle);
+			__args [0] = new JValue (module == null ? IntPtr.Zero : module.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_unloadKoinModules_Lorg_koin_core_module_Module_, __args);
 		}
 		/// <summary>

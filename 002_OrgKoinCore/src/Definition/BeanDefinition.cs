@@ -72,10 +72,10 @@ namespace Org.Koin.Core.Definition
 				__args [1] = new JniArgumentValue ((primaryType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) primaryType).Handle);
 				__args [2] = new JniArgumentValue ((qualifier == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
 				__args [3] = new JniArgumentValue ((definition == null) ? IntPtr.Zero : ((global::Java.Lang.Object) definition).Handle);
-				__args [4] = new JniArgumentValue ((kind == null) ? IntPtr.Zero : ((global::Java.Lang.Object) kind).Handle);
+				__args [4] = new JniArgumentValue ((kind == null) ? IntPtr.Zero : kind.Handle);
 				__args [5] = new JniArgumentValue (native_secondaryTypes);
-				__args [6] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				__args [7] = new JniArgumentValue ((properties == null) ? IntPtr.Zero : ((global::Java.Lang.Object) properties).Handle);
+				__args [6] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
+				__args [7] = new JniArgumentValue ((properties == null) ? IntPtr.Zero : properties.Handle);
 				// StartCreateInstance allocates the Java object and runs its constructor.
 				// SetHandle must come before FinishCreateInstance so that the managed peer is
 				// bound to that object when creation completes.
@@ -120,7 +120,7 @@ namespace Org.Koin.Core.Definition
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Assigning null sends Java null. The binding runs no check of its own first.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (value);
@@ -352,10 +352,10 @@ namespace Org.Koin.Core.Definition
 				__args [1] = new JniArgumentValue ((primaryType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) primaryType).Handle);
 				__args [2] = new JniArgumentValue ((qualifier == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
 				__args [3] = new JniArgumentValue ((definition == null) ? IntPtr.Zero : ((global::Java.Lang.Object) definition).Handle);
-				__args [4] = new JniArgumentValue ((kind == null) ? IntPtr.Zero : ((global::Java.Lang.Object) kind).Handle);
+				__args [4] = new JniArgumentValue ((kind == null) ? IntPtr.Zero : kind.Handle);
 				__args [5] = new JniArgumentValue (native_secondaryTypes);
-				__args [6] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				__args [7] = new JniArgumentValue ((properties == null) ? IntPtr.Zero : ((global::Java.Lang.Object) properties).Handle);
+				__args [6] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
+				__args [7] = new JniArgumentValue ((properties == null) ? IntPtr.Zero : properties.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// The result is a separate Java object with its own wrapper, and this instance's
 				// handle is not replaced. Callbacks is not among the inputs, so any callback set

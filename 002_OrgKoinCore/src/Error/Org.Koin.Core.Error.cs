@@ -155,8 +155,8 @@ namespace Org.Koin.Core.Error {
                 var __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (native_msg);
                 // A null parent becomes a null JNI reference, so the Java exception is created
-                // with no cause. The cast only reaches the Handle defined on Throwable.
-                __args [1] = new JniArgumentValue (parent == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) parent).Handle);
+                // with no cause.
+                __args [1] = new JniArgumentValue (parent == null ? IntPtr.Zero : parent.Handle);
                 var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
                 // The local reference from StartCreateInstance passes to this wrapper here, so the
                 // finally block deletes only the string reference.

@@ -58,7 +58,7 @@ namespace Org.Koin.Core.Instance
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("get.(Lorg/koin/core/instance/InstanceContext;)Ljava/lang/Object;", this, __args);
 				// The wrapper takes over and releases the returned local reference; a zero handle
 				// yields null.
@@ -79,9 +79,9 @@ namespace Org.Koin.Core.Instance
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((koin == null) ? IntPtr.Zero : ((global::Java.Lang.Object) koin).Handle);
-				__args [1] = new JniArgumentValue ((beanDefinition == null) ? IntPtr.Zero : ((global::Java.Lang.Object) beanDefinition).Handle);
-				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue ((koin == null) ? IntPtr.Zero : koin.Handle);
+				__args [1] = new JniArgumentValue ((beanDefinition == null) ? IntPtr.Zero : beanDefinition.Handle);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", GetType (), __args);
 				// The handle must be bound before FinishCreateInstance runs the Java constructor;
 				// the wrapper takes over the local reference.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -77,10 +77,10 @@ namespace Org.Koin.Core.Instance {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null argument is passed to Java as a null reference. Any other argument must
 				// be a Java.Lang.Object peer, or the cast throws.
-				__args [0] = new JniArgumentValue (koin == null ? IntPtr.Zero : ((global::Java.Lang.Object) koin).Handle);
-				__args [1] = new JniArgumentValue (scope == null ? IntPtr.Zero : ((global::Java.Lang.Object) scope).Handle);
+				__args [0] = new JniArgumentValue (koin == null ? IntPtr.Zero : koin.Handle);
+				__args [1] = new JniArgumentValue (scope == null ? IntPtr.Zero : scope.Handle);
 				__args [2] = new JniArgumentValue (_parameters == null ? IntPtr.Zero : ((global::Java.Lang.Object) _parameters).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/scope/Scope;Lkotlin/jvm/functions/Function0;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/scope/Scope;Lkotlin/jvm/functions/Function0;)V", GetType (), __args);
 				// The handle must be set between the two calls, because FinishCreateInstance runs
 				// the Java constructor on the object bound to this peer. TransferLocalRef gives
 				// the peer ownership of the local reference.

@@ -148,8 +148,8 @@ namespace Org.Koin.Core.Instance {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// The marker is passed through as given, and null becomes a null Java
 					// reference.
-					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					// The handle must be bound before FinishCreateInstance runs the Java
 					// constructor.
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -210,12 +210,12 @@ namespace Org.Koin.Core.Instance {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (_koin == null ? IntPtr.Zero : ((global::Java.Lang.Object) _koin).Handle);
-				__args [1] = new JniArgumentValue (beanDefinition == null ? IntPtr.Zero : ((global::Java.Lang.Object) beanDefinition).Handle);
+				__args [0] = new JniArgumentValue (_koin == null ? IntPtr.Zero : _koin.Handle);
+				__args [1] = new JniArgumentValue (beanDefinition == null ? IntPtr.Zero : beanDefinition.Handle);
 				// The runtime type of this is passed so that a managed subclass is created as its
 				// own registered Java class. The abstract Java class itself cannot be
 				// instantiated.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", this, __args);
 			} finally {
@@ -247,7 +247,7 @@ namespace Org.Koin.Core.Instance {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				// Java dispatch is virtual only when this peer's type is the declaring type. For a
 				// managed subclass the Java method is called non-virtually, so calling base.Create
 				// from an override reaches Java's create and does not loop back through n_Create.

@@ -53,7 +53,7 @@ namespace Org.Koin.Core.Instance {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				// The returned local reference is taken over by the new wrapper. The context is
 				// kept alive until the call ends.
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("get.(Lorg/koin/core/instance/InstanceContext;)Ljava/lang/Object;", this, __args);

@@ -56,11 +56,11 @@ namespace Org.Koin.Core.Instance {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (koin == null ? IntPtr.Zero : ((global::Java.Lang.Object) koin).Handle);
-				__args [1] = new JniArgumentValue (beanDefinition == null ? IntPtr.Zero : ((global::Java.Lang.Object) beanDefinition).Handle);
+				__args [0] = new JniArgumentValue (koin == null ? IntPtr.Zero : koin.Handle);
+				__args [1] = new JniArgumentValue (beanDefinition == null ? IntPtr.Zero : beanDefinition.Handle);
 				// The class is sealed, so the type passed is always SingleInstanceFactory, and the
 				// Java class itself is instantiated.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/definition/BeanDefinition;)V", this, __args);
 			} finally {
@@ -89,7 +89,7 @@ namespace Org.Koin.Core.Instance {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				// Java's get on this object decides whether the shared instance is returned or
 				// created. TransferLocalRef hands the local reference to the returned wrapper.
 				global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("get.(Lorg/koin/core/instance/InstanceContext;)Ljava/lang/Object;", this, __args);

@@ -49,7 +49,7 @@ using Java.Interop;
 				// binds it to this peer, and only then may FinishCreateInstance run the Java
 				// constructor. Any Java callback into this peer during construction needs the
 				// handle to be set already.
-				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the local reference to this peer, which turns it into its
 				// own reference. The caller must not delete it afterwards.
 				SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
@@ -67,7 +67,7 @@ using Java.Interop;
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 					// A null level is passed to Java as a null reference (IntPtr.Zero).
-					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : level.Handle);
 					__args [1] = new global::Java.Interop.JniArgumentValue (native_msg);
 					// Dispatch is virtual on the Java side, so the Java class's own log
 					// implementation runs.
@@ -235,7 +235,7 @@ using Java.Interop;
 				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
-				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -252,8 +252,8 @@ using Java.Interop;
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// A null level is forwarded to the Java constructor as a null reference.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
-					var __ret = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/logger/Level;)V", ((object) this).GetType (), __args);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : level.Handle);
+					var __ret = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/logger/Level;)V", GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lorg/koin/core/logger/Level;)V", this, __args);
 				} finally {
@@ -276,7 +276,7 @@ using Java.Interop;
 					// what the Java isAt check passes for debug, info and error.
 					try {
 						var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-						__args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+						__args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 						// A null value is forwarded as a Java null.
 						_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setLevel.(Lorg/koin/core/logger/Level;)V", this, __args);
 					} finally {
@@ -336,7 +336,7 @@ using Java.Interop;
 			{
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__args [0] = new global::Java.Interop.JniArgumentValue ((lvl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lvl).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((lvl == null) ? IntPtr.Zero : lvl.Handle);
 					// The result comes straight from the Java isAt for this logger's current
 					// level. A null lvl is passed through as a Java null.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isAt.(Lorg/koin/core/logger/Level;)Z", this, __args);
@@ -418,7 +418,7 @@ using Java.Interop;
 				IntPtr native_msg = global::Android.Runtime.JNIEnv.NewString (msg);
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : level.Handle);
 					__args [1] = new global::Java.Interop.JniArgumentValue (native_msg);
 					// Calls the Java object's own log, whatever concrete class it has on the Java
 					// side.
@@ -444,7 +444,7 @@ using Java.Interop;
 		public sealed class LoggerKt : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.koin.core.logger']/class[@name='LoggerKt']/field[@name='KOIN_TAG']"
 			[Register ("KOIN_TAG")]
-			public const string KoinTag = (string) "[Koin]";
+			public const string KoinTag = "[Koin]";
 
 			/// <summary>
 			/// Static helper class with no public constructor. Only the tag constant is exposed.
@@ -521,7 +521,7 @@ using Java.Interop;
 
 				// StartCreateInstance, then SetHandle, then FinishCreateInstance. This order must
 				// be kept so that the peer is bound before the Java constructor runs.
-				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -539,8 +539,8 @@ using Java.Interop;
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// A null level is forwarded as a Java null, and the Java constructor decides
 					// the default.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
-					var __ret = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/logger/Level;)V", ((object) this).GetType (), __args);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : level.Handle);
+					var __ret = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/logger/Level;)V", GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lorg/koin/core/logger/Level;)V", this, __args);
 				} finally {
@@ -558,7 +558,7 @@ using Java.Interop;
 				IntPtr native_msg = global::Android.Runtime.JNIEnv.NewString (msg);
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((level == null) ? IntPtr.Zero : level.Handle);
 					__args [1] = new global::Java.Interop.JniArgumentValue (native_msg);
 					// Runs PrintLogger's Java log implementation. No level filtering is done on
 					// the managed side.

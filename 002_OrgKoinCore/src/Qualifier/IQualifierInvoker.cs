@@ -115,7 +115,7 @@ namespace Org.Koin.Core.Qualifier {
                     id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()Ljava/lang/String;");
                 // The returned local reference is handed to GetString, which takes ownership of
                 // it.
-                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getValue), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getValue), Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 

@@ -76,7 +76,7 @@ namespace Org.Koin.Core.Qualifier {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null enum is passed as a null Java reference, not rejected here, so what
                 // happens then depends on the Java method.
-                __args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+                __args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("getQualifier.(Ljava/lang/Enum;)Lorg/koin/core/qualifier/Qualifier;", __args);
                 return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Qualifier.IQualifier> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             } finally {

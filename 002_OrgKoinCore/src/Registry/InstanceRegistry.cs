@@ -63,9 +63,9 @@ namespace Org.Koin.Core.Registry {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null Koin or scope becomes a Java null reference, and the Java constructor
 				// decides whether that is accepted.
-				__args [0] = new JniArgumentValue (_koin == null ? IntPtr.Zero : ((global::Java.Lang.Object) _koin).Handle);
-				__args [1] = new JniArgumentValue (_scope == null ? IntPtr.Zero : ((global::Java.Lang.Object) _scope).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/scope/Scope;)V", ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue (_koin == null ? IntPtr.Zero : _koin.Handle);
+				__args [1] = new JniArgumentValue (_scope == null ? IntPtr.Zero : _scope.Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/scope/Scope;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lorg/koin/core/Koin;Lorg/koin/core/scope/Scope;)V", this, __args);
 			} finally {

@@ -108,7 +108,7 @@ namespace Org.Koin.Core.Registry
 				// implementation throws InvalidCastException before Java is called. Null goes to
 				// Java as null.
 				__args [1] = new JniArgumentValue (qualifier == null ? IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
-				__args [2] = new JniArgumentValue (source == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+				__args [2] = new JniArgumentValue (source == null ? IntPtr.Zero : source.Handle);
 				// Nonvirtual invocation runs this class's own Java method. The class is sealed, so
 				// no managed override can stand in its place.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("createScope.(Ljava/lang/String;Lorg/koin/core/qualifier/Qualifier;Ljava/lang/Object;)Lorg/koin/core/scope/Scope;", this, __args);
@@ -130,7 +130,7 @@ namespace Org.Koin.Core.Registry
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null bean reaches Java as null despite the non-nullable parameter. Whether
 				// that is accepted is up to the Java method.
-				__args [0] = new JniArgumentValue (bean == null ? IntPtr.Zero : ((global::Java.Lang.Object) bean).Handle);
+				__args [0] = new JniArgumentValue (bean == null ? IntPtr.Zero : bean.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("declareDefinition.(Lorg/koin/core/definition/BeanDefinition;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (bean);
@@ -159,7 +159,7 @@ namespace Org.Koin.Core.Registry
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (scope == null ? IntPtr.Zero : ((global::Java.Lang.Object) scope).Handle);
+				__args [0] = new JniArgumentValue (scope == null ? IntPtr.Zero : scope.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("deleteScope.(Lorg/koin/core/scope/Scope;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (scope);
@@ -214,7 +214,7 @@ namespace Org.Koin.Core.Registry
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Null is passed on to Java as null, and the result depends on the Java method.
-				__args [0] = new JniArgumentValue (module == null ? IntPtr.Zero : ((global::Java.Lang.Object) module).Handle);
+				__args [0] = new JniArgumentValue (module == null ? IntPtr.Zero : module.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("unloadModules.(Lorg/koin/core/module/Module;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (module);

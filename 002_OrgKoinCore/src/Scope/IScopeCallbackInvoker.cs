@@ -86,8 +86,8 @@ namespace Org.Koin.Core.Scope {
 			if (id_onScopeClose_Lorg_koin_core_scope_Scope_ == IntPtr.Zero)
 				id_onScopeClose_Lorg_koin_core_scope_Scope_ = JNIEnv.GetMethodID (class_ref, "onScopeClose", "(Lorg/koin/core/scope/Scope;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (scope == null ? IntPtr.Zero : ((global::Java.Lang.Object) scope).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onScopeClose_Lorg_koin_core_scope_Scope_, __args);
+			__args [0] = new JValue (scope == null ? IntPtr.Zero : scope.Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onScopeClose_Lorg_koin_core_scope_Scope_, __args);
 		}
 
 	}

@@ -90,8 +90,8 @@ namespace Org.Koin.Core.Scope
                 __args[0] = new global::Java.Interop.JniArgumentValue(native_id);
                 // A null managed argument is passed to Java as a null reference, not rejected on
                 // this side.
-                __args[1] = new global::Java.Interop.JniArgumentValue((_scopeDefinition == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)_scopeDefinition).Handle);
-                __args[2] = new global::Java.Interop.JniArgumentValue((_koin == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)_koin).Handle);
+                __args[1] = new global::Java.Interop.JniArgumentValue((_scopeDefinition == null) ? global::System.IntPtr.Zero : _scopeDefinition.Handle);
+                __args[2] = new global::Java.Interop.JniArgumentValue((_koin == null) ? global::System.IntPtr.Zero : _koin.Handle);
                 // Construction happens in two steps with the handle bound in between. The managed
                 // peer is attached to the new Java object before the Java constructor finishes.
                 // Moving SetHandle after FinishCreateInstance would leave that window with no
@@ -181,7 +181,7 @@ namespace Org.Koin.Core.Scope
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue((parameters == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)parameters).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((parameters == null) ? global::System.IntPtr.Zero : parameters.Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("addParameters.(Lorg/koin/core/parameter/DefinitionParameters;)V", this, __args);
             }
             finally
@@ -253,8 +253,8 @@ namespace Org.Koin.Core.Scope
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
                 __args[0] = new global::Java.Interop.JniArgumentValue(native_id);
-                __args[1] = new global::Java.Interop.JniArgumentValue((_scopeDefinition == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)_scopeDefinition).Handle);
-                __args[2] = new global::Java.Interop.JniArgumentValue((_koin == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)_koin).Handle);
+                __args[1] = new global::Java.Interop.JniArgumentValue((_scopeDefinition == null) ? global::System.IntPtr.Zero : _scopeDefinition.Handle);
+                __args[2] = new global::Java.Interop.JniArgumentValue((_koin == null) ? global::System.IntPtr.Zero : _koin.Handle);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("copy.(Ljava/lang/String;Lorg/koin/core/scope/ScopeDefinition;Lorg/koin/core/Koin;)Lorg/koin/core/scope/Scope;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Scope.Scope>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
@@ -273,7 +273,7 @@ namespace Org.Koin.Core.Scope
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue((beanDefinition == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)beanDefinition).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((beanDefinition == null) ? global::System.IntPtr.Zero : beanDefinition.Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("dropInstance.(Lorg/koin/core/definition/BeanDefinition;)V", this, __args);
             }
             finally
@@ -462,7 +462,7 @@ namespace Org.Koin.Core.Scope
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue((beanDefinition == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)beanDefinition).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((beanDefinition == null) ? global::System.IntPtr.Zero : beanDefinition.Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("loadDefinition.(Lorg/koin/core/definition/BeanDefinition;)V", this, __args);
             }
             finally
@@ -497,7 +497,7 @@ namespace Org.Koin.Core.Scope
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue((t == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)t).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((t == null) ? global::System.IntPtr.Zero : t.Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("setSource.(Ljava/lang/Object;)V", this, __args);
             }
             finally

@@ -81,7 +81,7 @@ namespace Org.Koin.Core.Scope {
 				// A null qualifier becomes a Java null reference.
 				__args [0] = new JniArgumentValue (qualifier == null ? IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
 				__args [1] = new JniArgumentValue (isRoot);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/qualifier/Qualifier;Z)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/koin/core/qualifier/Qualifier;Z)V", GetType (), __args);
 				// The handle is attached before FinishCreateInstance, so the new Java object is
 				// already mapped to this peer when construction completes.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -242,8 +242,8 @@ namespace Org.Koin.Core.Scope {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Kotlin always passes null for this marker, which only tells this constructor
 					// apart from others, so null is the expected argument.
-					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {

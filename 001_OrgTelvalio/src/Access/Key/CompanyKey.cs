@@ -62,10 +62,10 @@ namespace Org.Telvalio.Access.Key {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null marker reaches Java as a null reference.
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 					// This is the constructor Kotlin generates for a companion, taking a
 					// DefaultConstructorMarker as its only parameter.
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
@@ -183,7 +183,7 @@ namespace Org.Telvalio.Access.Key {
 				__args [4] = new JniArgumentValue (p4);
 				// The runtime type is passed so the Java class is looked up for the object
 				// actually being built.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;Z)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;Z)V", GetType (), __args);
 				// The handle must be attached before FinishCreateInstance runs, because that call
 				// invokes the Java constructor on this peer. Swapping the two calls leaves it with
 				// no target.

@@ -52,8 +52,8 @@ namespace Org.Telvalio.Access.Key {
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
@@ -120,7 +120,7 @@ namespace Org.Telvalio.Access.Key {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.telvalio.access.key']/class[@name='EncryptedKey']/field[@name='DEFAULT_STORAGE_ID']"
 		[Register ("DEFAULT_STORAGE_ID")]
-		public const string DefaultStorageId = (string) "encrypted";
+		public const string DefaultStorageId = "encrypted";
 
 		internal static new IntPtr class_ref {
 			get {
@@ -175,7 +175,7 @@ namespace Org.Telvalio.Access.Key {
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (p3);
 				__args [4] = new JniArgumentValue (p4);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", this, __args);
 			} finally {

@@ -48,7 +48,7 @@ namespace Org.Telvalio.Access.Key {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Key is passed as a Java null. Otherwise its handle is borrowed, not
 				// transferred.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/telvalio/access/key/Key;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lorg/telvalio/access/key/Key;)V", this, __args);

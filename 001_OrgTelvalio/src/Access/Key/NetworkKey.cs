@@ -44,7 +44,7 @@ namespace Org.Telvalio.Access.Key
         /// reaches callers only once they are rebuilt against an updated binding.
         /// </summary>
         [global::Android.Runtime.Register ("DEFAULT_STORAGE_ID")]
-        public const string DefaultStorageId = (string)"network";
+        public const string DefaultStorageId = "network";
     
         /// <summary>
         /// The runtime calls this to wrap a Java object that already exists, such as one returned
@@ -59,7 +59,7 @@ namespace Org.Telvalio.Access.Key
         {
             // A nonzero handle means the base constructor already bound this peer to an existing
             // Java object, and a second Java instance must not be created.
-            if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+            if (Handle != global::System.IntPtr.Zero)
                 return;
     
             // p0 and p2 may be null per the Java signature, but p1 may not. All three become JNI
@@ -77,7 +77,7 @@ namespace Org.Telvalio.Access.Key
                 // Because the class is sealed, GetType() here is always NetworkKey, so the runtime
                 // builds the Java object through the constructor with the five arguments named in
                 // this signature.
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", GetType (), __args);
                 // SetHandle must run between the start and finish calls so the managed peer owns
                 // the new object before construction completes. TransferLocalRef hands the local
                 // reference to the peer, so it is not deleted here.
@@ -151,13 +151,13 @@ namespace Org.Telvalio.Access.Key
             public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? p0)
                 : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
-                if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+                if (Handle != global::System.IntPtr.Zero)
                     return;
         
                 try {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-                    __args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                    var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+                    __args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
+                    var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
                     SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
                 } finally {

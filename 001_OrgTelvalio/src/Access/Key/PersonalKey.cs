@@ -43,7 +43,7 @@ namespace Org.Telvalio.Access.Key
         /// changed Java value only after recompiling against a regenerated binding.
         /// </summary>
         [global::Android.Runtime.Register ("DEFAULT_STORAGE_ID")]
-        public const string DefaultStorageId = (string)"personal";
+        public const string DefaultStorageId = "personal";
     
         /// <summary>
         /// The runtime uses this to wrap an existing Java object, for example the result of
@@ -58,7 +58,7 @@ namespace Org.Telvalio.Access.Key
         {
             // A handle set by the base constructor means this peer already wraps a Java object,
             // and creating another would orphan it.
-            if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+            if (Handle != global::System.IntPtr.Zero)
                 return;
     
             // The Java signature allows null for p0 and p2 but not p1. Each string becomes a local
@@ -75,7 +75,7 @@ namespace Org.Telvalio.Access.Key
                 __args [4] = new global::Java.Interop.JniArgumentValue (p4);
                 // GetType() is always PersonalKey because the class is sealed, so the Java object
                 // is built through the five-argument constructor this signature names.
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IZ)V", GetType (), __args);
                 // The peer must own the new object before FinishCreateInstance runs, which is why
                 // SetHandle sits between the two calls. The local reference passes to the peer
                 // with TransferLocalRef and is not deleted here.
@@ -148,14 +148,14 @@ namespace Org.Telvalio.Access.Key
             public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? p0)
                 : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
-                if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+                if (Handle != global::System.IntPtr.Zero)
                     return;
         
                 try {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                     // A null marker is sent as a zero handle.
-                    __args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                    var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+                    __args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
+                    var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
                     SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
                 } finally {

@@ -231,7 +231,7 @@ namespace Org.Telvalio.Time_key.Web_service
 				id_activateKey_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "activateKey", "(Lorg/telvalio/time_key/web_service/ActionOnKeyBody;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			JValue* __args = stackalloc JValue [2];
 			// A null argument crosses as a Java null reference.
-			__args [0] = new JValue (actionOnKeyBody == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionOnKeyBody).Handle);
+			__args [0] = new JValue (actionOnKeyBody == null ? IntPtr.Zero : actionOnKeyBody.Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			// A Kotlin suspend function called from Java returns either its result or the
 			// coroutine-suspended marker; in the second case the outcome arrives later through the
@@ -274,7 +274,7 @@ namespace Org.Telvalio.Time_key.Web_service
 			if (id_confirmActivation_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_confirmActivation_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "confirmActivation", "(Lorg/telvalio/time_key/web_service/ActionOnKeyBody;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (actionOnKeyBody == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionOnKeyBody).Handle);
+			__args [0] = new JValue (actionOnKeyBody == null ? IntPtr.Zero : actionOnKeyBody.Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_confirmActivation_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
 		}
@@ -313,7 +313,7 @@ namespace Org.Telvalio.Time_key.Web_service
 			if (id_deactivateKey_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_deactivateKey_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "deactivateKey", "(Lorg/telvalio/time_key/web_service/ActionOnKeyBody;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (actionOnKeyBody == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionOnKeyBody).Handle);
+			__args [0] = new JValue (actionOnKeyBody == null ? IntPtr.Zero : actionOnKeyBody.Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_deactivateKey_Lorg_telvalio_time_key_web_service_ActionOnKeyBody_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
 		}
