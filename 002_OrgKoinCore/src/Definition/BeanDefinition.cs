@@ -224,8 +224,7 @@ namespace Org.Koin.Core.Definition
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((primary == null) ? IntPtr.Zero : ((global::Java.Lang.Object) primary).Handle);
 				__args [1] = new JniArgumentValue ((secondary == null) ? IntPtr.Zero : ((global::Java.Lang.Object) secondary).Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (primary);
 				GC.KeepAlive (secondary);
@@ -240,11 +239,8 @@ namespace Org.Koin.Core.Definition
 			// constructor order: 1 scope qualifier, 2 primary type, 3 qualifier, 4 definition, 5
 			// kind, 6 secondary types, 7 options, 8 properties.
 			const string __id = "component1.()Lorg/koin/core/qualifier/Qualifier;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Qualifier.IQualifier> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Qualifier.IQualifier> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component2' and count(parameter)=0]"
@@ -253,11 +249,8 @@ namespace Org.Koin.Core.Definition
 		{
 			// Returns the same value as PrimaryType.
 			const string __id = "component2.()Lkotlin/reflect/KClass;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Kotlin.Reflect.IKClass> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Kotlin.Reflect.IKClass> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component3' and count(parameter)=0]"
@@ -267,11 +260,8 @@ namespace Org.Koin.Core.Definition
 			// Returns the same value as Qualifier. Component1 and Component3 share a type, so
 			// swapping them compiles but reads the wrong qualifier.
 			const string __id = "component3.()Lorg/koin/core/qualifier/Qualifier;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Qualifier.IQualifier> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Qualifier.IQualifier> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component4' and count(parameter)=0]"
@@ -280,11 +270,8 @@ namespace Org.Koin.Core.Definition
 		{
 			// Returns the same value as Definition.
 			const string __id = "component4.()Lkotlin/jvm/functions/Function2;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction2> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction2> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component5' and count(parameter)=0]"
@@ -292,11 +279,8 @@ namespace Org.Koin.Core.Definition
 		public unsafe global::Org.Koin.Core.Definition.Kind Component5 ()
 		{
 			const string __id = "component5.()Lorg/koin/core/definition/Kind;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.Kind> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.Kind> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component6' and count(parameter)=0]"
@@ -305,11 +289,8 @@ namespace Org.Koin.Core.Definition
 		{
 			// As with SecondaryTypes, the result wraps a Java list instead of a managed copy.
 			const string __id = "component6.()Ljava/util/List;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Android.Runtime.JavaList<global::Kotlin.Reflect.IKClass>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Android.Runtime.JavaList<global::Kotlin.Reflect.IKClass>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component7' and count(parameter)=0]"
@@ -317,11 +298,8 @@ namespace Org.Koin.Core.Definition
 		public unsafe global::Org.Koin.Core.Definition.Options Component7 ()
 		{
 			const string __id = "component7.()Lorg/koin/core/definition/Options;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.Options> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.Options> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='component8' and count(parameter)=0]"
@@ -329,11 +307,8 @@ namespace Org.Koin.Core.Definition
 		public unsafe global::Org.Koin.Core.Definition.Properties Component8 ()
 		{
 			const string __id = "component8.()Lorg/koin/core/definition/Properties;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.Properties> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Org.Koin.Core.Definition.Properties> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='BeanDefinition']/method[@name='copy' and count(parameter)=8 and parameter[1][@type='org.koin.core.qualifier.Qualifier'] and parameter[2][@type='kotlin.reflect.KClass'] and parameter[3][@type='org.koin.core.qualifier.Qualifier'] and parameter[4][@type='kotlin.jvm.functions.Function2'] and parameter[5][@type='org.koin.core.definition.Kind'] and parameter[6][@type='java.util.List&lt;kotlin.reflect.KClass&gt;'] and parameter[7][@type='org.koin.core.definition.Options'] and parameter[8][@type='org.koin.core.definition.Properties']]"
@@ -383,8 +358,7 @@ namespace Org.Koin.Core.Definition
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (clazz);
 			}
@@ -402,8 +376,7 @@ namespace Org.Koin.Core.Definition
 				__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
 				__args [1] = new JniArgumentValue ((qualifier == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualifier).Handle);
 				__args [2] = new JniArgumentValue ((scopeDefinition == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scopeDefinition).Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (clazz);
 				GC.KeepAlive (qualifier);

@@ -98,11 +98,8 @@ namespace Org.Koin.Core.Definition
 		{
 			// The single positional accessor returns the same value as OnClose.
 			const string __id = "component1.()Lkotlin/jvm/functions/Function1;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.koin.core.definition']/class[@name='Callbacks']/method[@name='copy' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"

@@ -339,8 +339,7 @@ using Java.Interop;
 					__args [0] = new global::Java.Interop.JniArgumentValue ((lvl == null) ? IntPtr.Zero : lvl.Handle);
 					// The result comes straight from the Java isAt for this logger's current
 					// level. A null lvl is passed through as a Java null.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isAt.(Lorg/koin/core/logger/Level;)Z", this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isAt.(Lorg/koin/core/logger/Level;)Z", this, __args);
 				} finally {
 					GC.KeepAlive (lvl);
 				}

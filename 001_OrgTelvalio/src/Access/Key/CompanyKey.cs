@@ -109,8 +109,7 @@ namespace Org.Telvalio.Access.Key {
 					__args [0] = new JniArgumentValue (native_prefix);
 					// The JNI 'Z' result comes back as a C# bool, so no extra marshalling is
 					// needed.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isCompanyKeyPrefix.(Ljava/lang/String;)Z", this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isCompanyKeyPrefix.(Ljava/lang/String;)Z", this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_prefix);
 				}

@@ -89,8 +89,7 @@ namespace Org.Telvalio.Access.Key {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_prefix);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isEncryptedKeyPrefix.(Ljava/lang/String;)Z", this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isEncryptedKeyPrefix.(Ljava/lang/String;)Z", this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_prefix);
 				}
@@ -107,8 +106,7 @@ namespace Org.Telvalio.Access.Key {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_storageId);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isEncryptedStorageKeyId.(Ljava/lang/String;)Z", this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isEncryptedStorageKeyId.(Ljava/lang/String;)Z", this, __args);
 				} finally {
 					// This release runs even if the Java call throws, so no local reference is
 					// left behind.

@@ -65,13 +65,8 @@ namespace Org.Telvalio.Access.Key {
 			[global::Android.Runtime.Register ("getAccessPointType", "()I", "")]
 			get {
 				const string __id = "getAccessPointType.()I";
-				try {
-					// The empty finally has no effect, and the int is returned exactly as the Java
-					// method produced it.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				// The int is returned exactly as the Java method produced it.
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 			}
 		}
 		
@@ -80,12 +75,9 @@ namespace Org.Telvalio.Access.Key {
 			[global::Android.Runtime.Register ("getKey", "()Lorg/telvalio/access/key/Key;", "")]
 			get {
 				const string __id = "getKey.()Lorg/telvalio/access/key/Key;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					// A Java null yields null, and GetObject releases the local reference.
-					return global::Java.Lang.Object.GetObject<global::Org.Telvalio.Access.Key.Key> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				// A Java null yields null, and GetObject releases the local reference.
+				return global::Java.Lang.Object.GetObject<global::Org.Telvalio.Access.Key.Key> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -94,11 +86,8 @@ namespace Org.Telvalio.Access.Key {
 			[global::Android.Runtime.Register ("getTelvaLio", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getTelvaLio.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -107,13 +96,10 @@ namespace Org.Telvalio.Access.Key {
 		public unsafe string? FormSaveValue ()
 		{
 			const string __id = "formSaveValue.()Ljava/lang/String;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				// The Java string is copied into a managed string and its local reference freed. A
-				// Java null yields null.
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			// The Java string is copied into a managed string and its local reference freed. A
+			// Java null yields null.
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -77,13 +77,10 @@ namespace Org.Telvalio.Access.Key {
 			[global::Android.Runtime.Register ("getObserver", "()Landroidx/lifecycle/Observer;", "")]
 			get {
 				const string __id = "getObserver.()Landroidx/lifecycle/Observer;";
-				try {
-					// Reads the stored observer back from Java on every access. A Java null yields
-					// null.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.IObserver> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// Reads the stored observer back from Java on every access. A Java null yields
+				// null.
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.IObserver> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -92,11 +89,8 @@ namespace Org.Telvalio.Access.Key {
 			[global::Android.Runtime.Register ("getScope", "()Lkotlinx/coroutines/CoroutineScope;", "")]
 			get {
 				const string __id = "getScope.()Lkotlinx/coroutines/CoroutineScope;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Xamarin.KotlinX.Coroutines.ICoroutineScope> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.KotlinX.Coroutines.ICoroutineScope> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -107,11 +101,8 @@ namespace Org.Telvalio.Access.Key {
 			// Kotlin data-class destructuring accessor. By that convention it returns the first
 			// constructor value, the same as Observer.
 			const string __id = "component1.()Landroidx/lifecycle/Observer;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.IObserver> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.IObserver> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.telvalio.access.key']/class[@name='KeysObserver']/method[@name='component2' and count(parameter)=0]"
@@ -120,11 +111,8 @@ namespace Org.Telvalio.Access.Key {
 		{
 			// By the same convention this returns the second constructor value, the same as Scope.
 			const string __id = "component2.()Lkotlinx/coroutines/CoroutineScope;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Xamarin.KotlinX.Coroutines.ICoroutineScope> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Xamarin.KotlinX.Coroutines.ICoroutineScope> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.telvalio.access.key']/class[@name='KeysObserver']/method[@name='copy' and count(parameter)=2 and parameter[1][@type='androidx.lifecycle.Observer'] and parameter[2][@type='kotlinx.coroutines.CoroutineScope']]"

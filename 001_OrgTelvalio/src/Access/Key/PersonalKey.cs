@@ -200,8 +200,7 @@ namespace Org.Telvalio.Access.Key
                     __args [0] = new global::Java.Interop.JniArgumentValue (native_prefix);
                     // The boolean result is a primitive, so only the argument reference needs
                     // releasing.
-                    bool __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
                 } finally {
                     global::Android.Runtime.JNIEnv.DeleteLocalRef (native_prefix);
                 }
@@ -216,8 +215,7 @@ namespace Org.Telvalio.Access.Key
                 try {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                     __args [0] = new global::Java.Interop.JniArgumentValue (native_storageId);
-                    bool __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
                 } finally {
                     global::Android.Runtime.JNIEnv.DeleteLocalRef (native_storageId);
                 }
